@@ -8,18 +8,11 @@
  */
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.XML;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

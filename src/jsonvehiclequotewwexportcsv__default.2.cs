@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class jsonvehiclequotewwexportcsv__default : DataStoreHelperBase, IDataStoreHelper
