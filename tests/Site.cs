@@ -54,9 +54,9 @@ class Request : SimpleWorkerRequest
 /// <summary>Runs in the site's application domain, as the site's code does.</summary>
 public class Host : MarshalByRefObject
 {
-   HttpContext Context( Dictionary<string, string> session, Answer answer, string siteDir )
+   HttpContext Context( Dictionary<string, string> session, Answer answer )
    {
-      var context = new HttpContext(new Request(siteDir ?? HttpRuntime.AppDomainAppPath, answer));
+      var context = new HttpContext(new Request(HttpRuntime.AppDomainAppPath, answer));
       var container = new HttpSessionStateContainer("s", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
       SessionStateUtility.AddHttpSessionStateToContext(context, container);
       foreach ( var item in session )
@@ -65,10 +65,10 @@ public class Host : MarshalByRefObject
    }
 
    /// <summary>The export as ASP.NET calls it: the handler's ProcessRequest.</summary>
-   public Answer Export( Dictionary<string, string> session, string siteDir )
+   public Answer Export( Dictionary<string, string> session )
    {
       var answer = new Answer();
-      HttpContext context = Context(session, answer, siteDir);
+      HttpContext context = Context(session, answer);
       new jsonvehiclequotewwexportcsv().ProcessRequest(context);
       context.Response.Flush();
       answer.Headers["Set-Cookie"] = string.Join(",", context.Response.Cookies.AllKeys);
@@ -79,7 +79,7 @@ public class Host : MarshalByRefObject
    public Answer Call( Dictionary<string, string> session, bool submit )
    {
       var answer = new Answer();
-      var context = new GxContext { HttpContext = Context(session, answer, null) };
+      var context = new GxContext { HttpContext = Context(session, answer) };
       if ( submit )
          new jsonvehiclequotewwexportcsv(context).executeSubmit();
       else
@@ -133,7 +133,7 @@ public class Site : IDisposable
       File.WriteAllText(config, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(config), $"key=\"{key}\" value=\"[^\"]*\"", $"key=\"{key}\" value=\"{value}\""));
    }
 
-   public Answer Export( ) => Host.Export(Session, null);
+   public Answer Export( ) => Host.Export(Session);
 
    /// <summary>A second export after the site folder is gone.</summary>
    public Answer ExportWithoutSiteFolder( )
@@ -142,7 +142,7 @@ public class Site : IDisposable
       Directory.Move(Dir, Dir + "-gone");
       try
       {
-         return Host.Export(Session, null);
+         return Host.Export(Session);
       }
       finally
       {
