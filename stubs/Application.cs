@@ -39,7 +39,6 @@ namespace GeneXus.Application
       private readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>();
       private IGxSession session;
       private string physicalPath;
-      private string theme;
 
       /// <summary>The request this context answers; null outside a request.</summary>
       public HttpContext HttpContext { get; set; }
@@ -48,9 +47,9 @@ namespace GeneXus.Application
       public string wjLoc { get; set; } = "";
       public LocalUtil localUtil { get; } = new LocalUtil();
 
+      /// <summary>Nothing is rendered here, so no theme is kept.</summary>
       public void SetDefaultTheme( string theme )
       {
-         this.theme = theme;
       }
 
       public string GetCookie( string name )
