@@ -78,7 +78,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
    /// </summary>
    protected void S151( )
    {
-      /* 'CREATECOLUMNSSELECTOR' Routine */
+      /* 'INITIALIZECOLUMNSSELECTOR' Routine */
       returnInSub = false;
       AV16ColumnsSelector = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);
       new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "tbCountry",  "",  "Pais",  true,  "") ;
@@ -703,7 +703,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
    /// </summary>
    protected void S201( )
    {
-      /* 'CLEANFILTERS' Routine */
+      /* 'LOADGRIDSTATE' Routine */
       returnInSub = false;
       // State from the current session takes priority; the stored state is loaded only when the
       // session holds none.
