@@ -122,9 +122,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         GXt_boolean1 = AV8IsAuthorized;
-         new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute(  "jsonvehiclequoteww_Execute", out  GXt_boolean1) ;
-         AV8IsAuthorized = GXt_boolean1;
+         new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute(  "jsonvehiclequoteww_Execute", out  AV8IsAuthorized) ;
          // An unauthorized caller gets no context, no file and no filter restore. Execution still
          // reaches the redirect check and cleanup below.
          if ( AV8IsAuthorized )

@@ -478,7 +478,6 @@ namespace GeneXus.Programs
          // assignment yields an empty string.
          AV13ErrorMessage = "";
          AV21UserCustomValue = "";
-         GXt_char2 = "";
          // A second selector object is created alongside AV16ColumnsSelector. Because they are
          // distinct instances, changes made to one do not show in the other. The grid-state filter
          // value also starts as a new object.

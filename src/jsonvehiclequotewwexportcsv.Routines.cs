@@ -100,9 +100,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
       new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "VQvtaProcesoFechaEnvio",  "",  "Proceso Fecha Envio",  true,  "") ;
       new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "VQvtaCargaFecha",  "",  "Carga Fecha",  true,  "") ;
       new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "VQvtaCargaHora",  "",  "Carga Hora",  true,  "") ;
-      GXt_char2 = AV21UserCustomValue;
-      new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute( "JsonVehicleQuoteWWColumnsSelector", out  GXt_char2) ;
-      AV21UserCustomValue = GXt_char2;
+      new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute( "JsonVehicleQuoteWWColumnsSelector", out  AV21UserCustomValue) ;
       // A blank or whitespace-only saved value leaves the default layout, with every column
       // visible, in place.
       if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )

@@ -249,7 +249,6 @@ namespace GeneXus.Programs {
       private string A2CCSGrupoID ;
       private string A4VQRecordId ;
       private string A1163VQvtaCargaHora ;
-      private string GXt_char2 ;
       /// <summary>
       /// Each dynamic row has five date ranges: delivery, document, customer birth date, process
       /// send and load date. Each range is a from field and a _To field, and row 1 keeps its ds
@@ -355,7 +354,6 @@ namespace GeneXus.Programs {
       private bool entryPointCalled ;
       private bool toggleJsOutput ;
       private bool AV8IsAuthorized ;
-      private bool GXt_boolean1 ;
       private bool returnInSub ;
       /// <summary>
       /// Only rows 2 and 3 have an enabled flag, and row 1 has none. The ds copies of the flags
