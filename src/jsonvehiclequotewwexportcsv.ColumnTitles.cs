@@ -312,9 +312,7 @@ namespace GeneXus.Programs {
          // and the bound uses <=. A count of zero skips the loop and leaves the line empty.
          while ( AV239GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
          {
-            // The item is cast to the column type so its visibility flag and display name can be
-            // read.
-            AV18ColumnsSelector_Column = ((wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV239GXV1));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV239GXV1);
             // Only visible columns produce a header field. The data rows must apply the same
             // visibility test in the same sorted order, or headers and values shift apart.
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
@@ -327,7 +325,7 @@ namespace GeneXus.Programs {
             }
             // The counter advances on every pass, visible or not, so hidden columns are skipped
             // without ending the loop.
-            AV239GXV1 = (int)(AV239GXV1+1);
+            AV239GXV1 = AV239GXV1+1;
          }
          // When no column is visible the line is still empty, and no header line is written at
          // all, not even a blank one.

@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
          // Str with length 8 and 0 decimals left-pads the number to width 8, and Trim removes that
          // padding. A draw of 4271 yields "JsonVehicleQuoteWWExportCSV-4271.csv". The suffix has
          // no leading zeros, so 7 yields "...-7.csv".
-         AV12Filename = "JsonVehicleQuoteWWExportCSV-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Random), 8, 0)) + ".csv";
+         AV12Filename = "JsonVehicleQuoteWWExportCSV-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
          AV11TextFile.Source = AV12Filename;
          // The file is created before it is opened for writing. S121 runs after each of these two
          // steps, and a true returnInSub stops the routine before the next file operation.
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
          // filters are ignored.
          if ( AV44GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
-            AV42GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV44GridState.gxTpr_Dynamicfilters.Item(1));
+            AV42GridStateDynamicFilter = AV44GridState.gxTpr_Dynamicfilters.Item(1);
             // The selector is matched by exact, case-sensitive comparison. If it matches none of
             // the names below, the operator and value fields of this slot keep their previous
             // contents.
@@ -308,7 +308,7 @@ namespace GeneXus.Programs {
                AV34DynamicFiltersEnabled2 = true;
                // The same AV42GridStateDynamicFilter variable is reused for each slot. After this
                // line it no longer refers to filter 1.
-               AV42GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV44GridState.gxTpr_Dynamicfilters.Item(2));
+               AV42GridStateDynamicFilter = AV44GridState.gxTpr_Dynamicfilters.Item(2);
                AV35DynamicFiltersSelector2 = AV42GridStateDynamicFilter.gxTpr_Selected;
                if ( StringUtil.StrCmp(AV35DynamicFiltersSelector2, "TBCOUNTRY") == 0 )
                {
@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
                   // This flag is set to true only here, when a third filter exists. Slot 3 uses
                   // the same selector names and the same conversions as slots 1 and 2.
                   AV38DynamicFiltersEnabled3 = true;
-                  AV42GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV44GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV42GridStateDynamicFilter = AV44GridState.gxTpr_Dynamicfilters.Item(3);
                   AV39DynamicFiltersSelector3 = AV42GridStateDynamicFilter.gxTpr_Selected;
                   if ( StringUtil.StrCmp(AV39DynamicFiltersSelector3, "TBCOUNTRY") == 0 )
                   {

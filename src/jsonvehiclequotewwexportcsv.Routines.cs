@@ -435,7 +435,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
          AV359GXV2 = 1;
          while ( AV359GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV18ColumnsSelector_Column = ((wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV359GXV2));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV359GXV2);
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
                AV15TextFileLine = AV15TextFileLine + ";";
@@ -449,7 +449,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaSucursalId") == 0 ) )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A5VQvtaSucursalId), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A5VQvtaSucursalId, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaSucursal") == 0 ) && ! n47VQvtaSucursal )
                {
@@ -461,15 +461,15 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaEmpresaId") == 0 ) && ! n46VQvtaEmpresaId )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A46VQvtaEmpresaId), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A46VQvtaEmpresaId, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaVendedorId") == 0 ) && ! n49VQvtaVendedorId )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A49VQvtaVendedorId), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A49VQvtaVendedorId, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaMarcaId") == 0 ) && ! n56VQvtaMarcaId )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A56VQvtaMarcaId), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A56VQvtaMarcaId, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaVin") == 0 ) && ! n54VQvtaVin )
                {
@@ -481,7 +481,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteRut") == 0 ) && ! n74VQvtaClienteRut )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A74VQvtaClienteRut), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A74VQvtaClienteRut, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteRazonSocial") == 0 ) && ! n77VQvtaClienteRazonSocial )
                {
@@ -489,7 +489,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaHomologado") == 0 ) && ! n1169VQvtaHomologado )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A1169VQvtaHomologado), 4, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A1169VQvtaHomologado, 4, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaFechaEntrega") == 0 ) && ! n65VQvtaFechaEntrega )
                {
@@ -561,15 +561,15 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaBonos") == 0 ) && ! n62VQvtaBonos )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A62VQvtaBonos), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A62VQvtaBonos, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaPrecioVenta") == 0 ) && ! n61VQvtaPrecioVenta )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A61VQvtaPrecioVenta), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A61VQvtaPrecioVenta, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaGastos") == 0 ) && ! n63VQvtaGastos )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A63VQvtaGastos), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A63VQvtaGastos, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaVentaCreditoSw") == 0 ) && ! n66VQvtaVentaCreditoSw )
                {
@@ -597,7 +597,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaPartePagoValorToma") == 0 ) && ! n72VQvtaPartePagoValorToma )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A72VQvtaPartePagoValorToma), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A72VQvtaPartePagoValorToma, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteRutDigVer") == 0 ) && ! n75VQvtaClienteRutDigVer )
                {
@@ -633,7 +633,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteComunaId") == 0 ) && ! n85VQvtaClienteComunaId )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A85VQvtaClienteComunaId), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A85VQvtaClienteComunaId, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteComuna") == 0 ) && ! n86VQvtaClienteComuna )
                {
@@ -641,7 +641,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteCiudadId") == 0 ) && ! n87VQvtaClienteCiudadId )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A87VQvtaClienteCiudadId), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A87VQvtaClienteCiudadId, 18, 0));
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaClienteCiudad") == 0 ) && ! n88VQvtaClienteCiudad )
                {
@@ -681,10 +681,10 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
                }
                else if ( ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VQvtaNotaVenta") == 0 ) && ! n97VQvtaNotaVenta )
                {
-                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( (decimal)(A97VQvtaNotaVenta), 18, 0));
+                  AV15TextFileLine = AV15TextFileLine + StringUtil.Trim( StringUtil.Str( A97VQvtaNotaVenta, 18, 0));
                }
             }
-            AV359GXV2 = (int)(AV359GXV2+1);
+            AV359GXV2 = AV359GXV2+1;
          }
          if ( StringUtil.Len( AV15TextFileLine) > 0 )
          {
@@ -720,7 +720,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
       AV360GXV3 = 1;
       while ( AV360GXV3 <= AV44GridState.gxTpr_Filtervalues.Count )
       {
-         AV45GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV44GridState.gxTpr_Filtervalues.Item(AV360GXV3));
+         AV45GridStateFilterValue = AV44GridState.gxTpr_Filtervalues.Item(AV360GXV3);
          // Matching is by exact name. Unknown names are skipped, and if a name appears twice the
          // later value wins.
          if ( StringUtil.StrCmp(AV45GridStateFilterValue.gxTpr_Name, "TFTBCOUNTRY") == 0 )
@@ -850,7 +850,7 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
          {
             AV165TFVQvtaCargaHora_Sel = AV45GridStateFilterValue.gxTpr_Value;
          }
-         AV360GXV3 = (int)(AV360GXV3+1);
+         AV360GXV3 = AV360GXV3+1;
       }
       // Runs S131 only after every filter has been restored, and passes on its early exit through
       // returnInSub.

@@ -27,9 +27,9 @@ namespace GeneXus.Programs.wwpbaseobjects {
                   AV10Column.gxTpr_Isvisible = AV11SavedColumn.gxTpr_Isvisible;
                   AV10Column.gxTpr_Order = AV11SavedColumn.gxTpr_Order;
                }
-               AV9GXV2 = (int)(AV9GXV2+1);
+               AV9GXV2 = AV9GXV2+1;
             }
-            AV8GXV1 = (int)(AV8GXV1+1);
+            AV8GXV1 = AV8GXV1+1;
          }
       }
    }
