@@ -68,7 +68,6 @@ public partial class jsonvehiclequotewwexportcsv : GXWebProcedure, System.Web.Se
          // Callers test returnInSub right after the call and return at once, so no headers or file
          // follow the error text.
          returnInSub = true;
-         if (true) return;
       }
    }
 
